@@ -27,7 +27,7 @@ public class SaveModelTests {
         Assert.Equal(9000, Read<GameDataV090>(v090).PlayerTotalGoldEarn);
         var current = Read<GameData>(v090);
         Assert.Equal(500, current.PlayerGoldBank);
-        Assert.False(current.Ghost || current.FreeRefillCount != 0);
+        Assert.Equal((0, false), (current.FreeRefillCount, current.Ghost));
         Assert.DoesNotContain("PlayerTotalGoldEarn", JsonConvert.SerializeObject(current));
 
         Assert.Equal(3, Read<GameData>(new GameDataV211 { FreeRefillCount = 3 }).FreeRefillCount);
